@@ -1,6 +1,7 @@
 namespace ObnoNor.Example {
     using System;
     using System.Drawing;
+    using System.Reflection;
     using ObnoNor.Properties;
     
     /// <summary>
@@ -10,7 +11,7 @@ namespace ObnoNor.Example {
         
         private static void Main(string[] args) {
             foreach (string name in args) {
-                global::System.Reflection.PropertyInfo property = typeof(Resources).GetProperty(name);
+                PropertyInfo property = typeof(Resources).GetProperty(name);
                 object value = (property == null) ? null : property.GetValue(null, null);
                 Bitmap bitmap = value as Bitmap;
                 Icon icon = value as Icon;
